@@ -28,9 +28,7 @@ namespace MadLevelManager {
 	
         // Update is called once per frame
         void Update () {
-            // GetKey is true on every frame R is held, so each such frame resets the profile and
-            // reloads the level again.
-            if (resetOnRKey && Input.GetKey(KeyCode.R)) {
+            if (resetOnRKey && Input.GetKeyDown(KeyCode.R)) {
                 MadLevelProfile.Reset();
                 MadLevel.ReloadCurrent();
             }
